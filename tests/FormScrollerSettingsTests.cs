@@ -165,12 +165,14 @@ namespace WaveformAnalyzer.Tests
         }
 
         [Fact]
-        public void OkWithAValueOutOfRangeShowsAMessageAndWritesNothing()
+        public void OkWithAValueOutOfRangeOrNotANumberShowsAMessageAndWritesNothing()
         {
             WSCROLLER_SETTINGS before = Settings();
             Tuple<bool, int, int, int, float> playbackBefore = PlaybackAndWheel();
             foreach (string[] bad in new[] { new[] { "textBoxWaveIntensity", "150" }, new[] { "textBoxPlayLineTransp", "256" },
-                                             new[] { "textBoxPlayLineWidth", "0" }, new[] { "textBoxSensitivity", "9" } })
+                                             new[] { "textBoxPlayLineWidth", "0" }, new[] { "textBoxSensitivity", "9" },
+                                             new[] { "textBoxWaveIntensity", "" }, new[] { "textBoxPlayLineTransp", "x" },
+                                             new[] { "textBoxPlayLineWidth", "40000" }, new[] { "textBoxSensitivity", "" } })
             {
                 FormScrollerSettings form = Open();
                 Find<CheckBox>(form, "checkBoxAppearance3d").Checked = true;

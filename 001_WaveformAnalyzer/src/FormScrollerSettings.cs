@@ -34,7 +34,7 @@ namespace WaveformAnalyzer {
         /// The caller reads this after the form closes. It is false only when OK got past
         /// validation and applied everything.
         /// </summary>
-        public bool m_bCancel;
+        public bool m_bCancel = true;
 
         public FormScrollerSettings() {
             InitializeComponent();
@@ -214,32 +214,30 @@ namespace WaveformAnalyzer {
         /// </summary>
         private void buttonOK_Click(object sender, System.EventArgs e) {
             // The value must be 0 to 100. For example, "150" is rejected and "100" is accepted.
-            Int16 iValue = Convert.ToInt16(this.textBoxWaveIntensity.Text);
-            if(iValue < 0 || iValue > 100) {
+            Int16 iValue;
+            if(!Int16.TryParse(this.textBoxWaveIntensity.Text, out iValue) || iValue < 0 || iValue > 100) {
                 this.textBoxWaveIntensity.Focus();
                 this.textBoxWaveIntensity.SelectAll();
                 MessageBox.Show("The specified value is not within the supported range. Please, enter a number between 0 and 100");
                 return;
             }
             // Transparency must be 0 to 255, the range of one byte.
-            iValue = Convert.ToInt16(this.textBoxPlayLineTransp.Text);
-            if(iValue < 0 || iValue > 255) {
+            if(!Int16.TryParse(this.textBoxPlayLineTransp.Text, out iValue) || iValue < 0 || iValue > 255) {
                 this.textBoxPlayLineTransp.Focus();
                 this.textBoxPlayLineTransp.SelectAll();
                 MessageBox.Show("The specified value is not within the supported range. Please, enter a number between 0 and 255");
                 return;
             }
-            iValue = Convert.ToInt16(this.textBoxPlayLineWidth.Text);
             // Width needs only a lower bound of 1. Any value up to Int16.MaxValue passes.
-            if(iValue < 1) {
+            if(!Int16.TryParse(this.textBoxPlayLineWidth.Text, out iValue) || iValue < 1) {
                 this.textBoxPlayLineWidth.Focus();
                 this.textBoxPlayLineWidth.SelectAll();
                 MessageBox.Show("The specified value is not within the supported range. Please, enter a number higher than 0");
                 return;
             }
-            Int32 Sensitivity = Convert.ToInt32(this.textBoxSensitivity.Text);
+            Int32 Sensitivity;
             // Values below 10 are rejected, and 10 itself is accepted.
-            if(Sensitivity < 10) {
+            if(!Int32.TryParse(this.textBoxSensitivity.Text, out Sensitivity) || Sensitivity < 10) {
                 this.textBoxSensitivity.Focus();
                 this.textBoxSensitivity.SelectAll();
                 MessageBox.Show("Please, enter a value higher than 10");
