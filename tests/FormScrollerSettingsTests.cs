@@ -135,7 +135,6 @@ namespace WaveformAnalyzer.Tests
             Find<TextBox>(form, "textBoxSensitivity").Text = "30";
             Find<CheckBox>(form, "checkBoxEnableWheel").Checked = bWheel;
             Find<TrackBar>(form, "trackBarMouseWheelSensitivity").Value = 2500;
-            form.m_bCancel = true;
 
             Assert.False(ClickOk(form));
 

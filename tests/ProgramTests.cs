@@ -20,8 +20,7 @@ namespace WaveformAnalyzer.Tests
             {
                 if (form == handled) return;
                 handled = form;
-                FormScrollerSettings scroller = form as FormScrollerSettings;
-                if (scroller != null)
+                if (form is FormScrollerSettings)
                 {
                     shown.Add("width " + Find<TextBox>(form, "textBoxPlayLineWidth").Text);
                     Find<TextBox>(form, "textBoxPlayLineWidth").Text = "6";
@@ -29,8 +28,8 @@ namespace WaveformAnalyzer.Tests
                     else if (shown.Count == 5) Find<Button>(form, "buttonCancel").PerformClick();
                     else
                     {
-                        // Cancel did not end Main: end it here so that the assertion below tells.
-                        scroller.m_bCancel = true;
+                        // Cancel did not end Main: end it here, as a close other than OK cancels, so
+                        // that the assertion below tells.
                         form.Close();
                     }
                 }
