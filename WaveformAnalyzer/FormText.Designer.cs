@@ -45,7 +45,7 @@ namespace WaveformAnalyzer
             this.buttonOK = new System.Windows.Forms.Button();
             this.fontDialog1 = new System.Windows.Forms.FontDialog();
             this.buttonChangeFont = new System.Windows.Forms.Button();
-            this.labelTicksSample = new System.Windows.Forms.Label();
+            this.labelTextSample = new System.Windows.Forms.Label();
             this.textBoxBuddyText = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -199,14 +199,14 @@ namespace WaveformAnalyzer
             this.buttonChangeFont.UseVisualStyleBackColor = true;
             this.buttonChangeFont.Click += new System.EventHandler(this.buttonChangeFont_Click);
             // 
-            // labelTicksSample
+            // labelTextSample
             // 
-            this.labelTicksSample.Location = new System.Drawing.Point(40, 290);
-            this.labelTicksSample.Name = "labelTicksSample";
-            this.labelTicksSample.Size = new System.Drawing.Size(324, 47);
-            this.labelTicksSample.TabIndex = 193;
-            this.labelTicksSample.Text = "Text sample";
-            this.labelTicksSample.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelTextSample.Location = new System.Drawing.Point(40, 290);
+            this.labelTextSample.Name = "labelTextSample";
+            this.labelTextSample.Size = new System.Drawing.Size(324, 47);
+            this.labelTextSample.TabIndex = 193;
+            this.labelTextSample.Text = "Text sample";
+            this.labelTextSample.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // textBoxBuddyText
             // 
@@ -295,7 +295,7 @@ namespace WaveformAnalyzer
             this.Controls.Add(this.labelTextColor);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.textBoxBuddyText);
-            this.Controls.Add(this.labelTicksSample);
+            this.Controls.Add(this.labelTextSample);
             this.Controls.Add(this.buttonChangeFont);
             this.Controls.Add(this.checkBoxKeepVisible);
             this.Controls.Add(this.groupBox4);
@@ -333,7 +333,7 @@ namespace WaveformAnalyzer
         private System.Windows.Forms.Button buttonOK;
         private System.Windows.Forms.FontDialog fontDialog1;
         private System.Windows.Forms.Button buttonChangeFont;
-        private System.Windows.Forms.Label labelTicksSample;
+        private System.Windows.Forms.Label labelTextSample;
         private System.Windows.Forms.TextBox textBoxBuddyText;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label3;

@@ -117,7 +117,7 @@ namespace WaveformAnalyzer
                 }
 
                 // Font
-                labelTicksSample.Font = m_fontText;
+                labelTextSample.Font = m_fontText;
             }
             else Text = "Add a new buddy text";
 
@@ -127,10 +127,10 @@ namespace WaveformAnalyzer
             // The sample label previews the text against the same background the waveform uses.
             audioSoundEditor1.DisplayWaveformAnalyzer.SettingsWaveGet(ref waveSettings);
             // Set the colors of the label sample
-            labelTicksSample.BackColor = waveSettings.colorWaveBackground;
+            labelTextSample.BackColor = waveSettings.colorWaveBackground;
             // Must run after the edit branch, so the sample shows the loaded text color or the
             // designer default white.
-            labelTicksSample.ForeColor = labelTextColor.BackColor;
+            labelTextSample.ForeColor = labelTextColor.BackColor;
 
             // Force numeric only in the edit boxes
             int styleValue = GetWindowLong(textBoxTranspFactor.Handle, GWL_STYLE);
@@ -227,7 +227,7 @@ namespace WaveformAnalyzer
             if (rslt != DialogResult.OK) return;
 
             m_fontText = fontDialog1.Font;
-            labelTicksSample.Font = m_fontText;
+            labelTextSample.Font = m_fontText;
         }
 
         private void labelTextColor_Click(object sender, EventArgs e)

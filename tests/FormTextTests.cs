@@ -62,8 +62,8 @@ namespace WaveformAnalyzer.Tests
             Assert.True(Find<RadioButton>(form, "radioButtonCB").Checked);
             Assert.False(Find<RadioButton>(form, "radioButtonLT").Checked);
             Assert.Equal(font, form.m_fontText);
-            Assert.Equal(font, Find<Label>(form, "labelTicksSample").Font);
-            Assert.Equal(Color.Yellow, Find<Label>(form, "labelTicksSample").ForeColor);
+            Assert.Equal(font, Find<Label>(form, "labelTextSample").Font);
+            Assert.Equal(Color.Yellow, Find<Label>(form, "labelTextSample").ForeColor);
 
             Find<CheckBox>(form, "checkBoxKeepVisible").Checked = true;
             Assert.False(ClickOk(form));
