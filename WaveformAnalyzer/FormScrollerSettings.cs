@@ -164,11 +164,11 @@ namespace WaveformAnalyzer {
             this.textBoxWaveIntensity.Text = Settings.nWaveLineIntensityFactor.ToString();
             // These only ever set a box to checked. A box stays unchecked, as the designer leaves
             // it, when its bit is absent from the mask.
-            if(((int)Settings.nGraphicItemsMask & (int)enumGraphicItemMaskValues.VERTICAL_LINES) != 0)
+            if((Settings.nGraphicItemsMask & enumGraphicItemMaskValues.VERTICAL_LINES) != 0)
                 this.checkBoxVerticalLines.Checked = true;
-            if(((int)Settings.nGraphicItemsMask & (int)enumGraphicItemMaskValues.HORIZONTAL_LINES) != 0)
+            if((Settings.nGraphicItemsMask & enumGraphicItemMaskValues.HORIZONTAL_LINES) != 0)
                 this.checkBoxHorizontalLines.Checked = true;
-            if(((int)Settings.nGraphicItemsMask & (int)enumGraphicItemMaskValues.WAVE_RANGES) != 0)
+            if((Settings.nGraphicItemsMask & enumGraphicItemMaskValues.WAVE_RANGES) != 0)
                 this.checkBoxWaveRanges.Checked = true;
 
             Int32 Sensitivity = 100;
@@ -266,7 +266,7 @@ namespace WaveformAnalyzer {
             Settings.nUpdateSpeed = (enumWaveScrollerAutoUpdate)this.comboBoxUpdateSpeed.SelectedIndex;
             Settings.nWaveLineIntensityFactor = Convert.ToInt16(this.textBoxWaveIntensity.Text);
             // The mask is rebuilt from zero. Any bit other than these three is cleared on save.
-            Settings.nGraphicItemsMask = (enumGraphicItemMaskValues)0;
+            Settings.nGraphicItemsMask = 0;
             if(this.checkBoxVerticalLines.Checked)
                 Settings.nGraphicItemsMask |= (enumGraphicItemMaskValues.VERTICAL_LINES);
             if(this.checkBoxHorizontalLines.Checked)
